@@ -42,20 +42,29 @@ namespace UnityEngine
 
 		public static Object Instantiate(Object original)
 		{
-			GameObject go = original as GameObject ?? ((Component)original).gameObject;
-			GameObject copy = go.Copy();
-			copy.name = go.name + "(Clone)";
-			copy.ActivateCopy();
-			return original is GameObject ? copy : (Object)copy.components[go.components.IndexOf((Component)original)];
+			return Clone(original, null, Quaternion.identity);
 		}
 
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{
-			Object copy = Instantiate(original);
-			Transform t = copy is GameObject ? ((GameObject)copy).transform : ((Component)copy).transform;
-			t.position = position;
-			t.rotation = rotation;
-			return copy;
+			return Clone(original, position, rotation);
+		}
+
+		/// <summary>
+		/// The copy is placed before its Awake runs, as in Unity.
+		/// </summary>
+		static Object Clone(Object original, Vector3? position, Quaternion rotation)
+		{
+			GameObject go = original as GameObject ?? ((Component)original).gameObject;
+			GameObject copy = go.Copy();
+			copy.name = go.name + "(Clone)";
+			if (position.HasValue)
+			{
+				copy.transform.position = position.Value;
+				copy.transform.rotation = rotation;
+			}
+			if (copy.activeInHierarchy) copy.HierarchyActivated(true);
+			return original is GameObject ? copy : (Object)copy.components[go.components.IndexOf((Component)original)];
 		}
 	}
 
@@ -109,12 +118,7 @@ namespace UnityEngine
 		internal void HierarchyActivated(bool nowActive)
 		{
 			foreach (Component c in components.ToArray())
-			{
-				Behaviour b = c as Behaviour;
-				if (b == null || b.destroyed) continue;
-				if (nowActive && !b.awoken) { b.awoken = true; Messages.Call(b, "Awake"); }
-				if (b.enabled && !b.destroyed && activeInHierarchy == nowActive) Messages.Call(b, nowActive ? "OnEnable" : "OnDisable");
-			}
+				if (c is Behaviour && !c.destroyed) Activated((Behaviour)c, nowActive);
 			foreach (Transform child in transform.children.ToArray())
 				if (child.gameObject.activeSelf) child.gameObject.HierarchyActivated(nowActive);
 		}
@@ -128,14 +132,14 @@ namespace UnityEngine
 			Component c = (Component)Activator.CreateInstance(type, true);
 			c.gameObject = this;
 			components.Add(c);
-			Behaviour b = c as Behaviour;
-			if (b != null && activeInHierarchy)
-			{
-				b.awoken = true;
-				Messages.Call(b, "Awake");
-				if (b.enabled && !b.destroyed) Messages.Call(b, "OnEnable");
-			}
+			if (c is Behaviour && activeInHierarchy) Activated((Behaviour)c, true);
 			return c;
+		}
+
+		void Activated(Behaviour b, bool nowActive)
+		{
+			if (nowActive && !b.awoken) { b.awoken = true; Messages.Call(b, "Awake"); }
+			if (b.enabled && !b.destroyed && activeInHierarchy == nowActive) Messages.Call(b, nowActive ? "OnEnable" : "OnDisable");
 		}
 
 		internal Component GetComponent(Type type) { return components.FirstOrDefault(c => type.IsInstanceOfType(c) && !c.destroyed); }
@@ -266,10 +270,6 @@ namespace UnityEngine
 			return result;
 		}
 
-		internal void ActivateCopy()
-		{
-			if (activeInHierarchy) HierarchyActivated(true);
-		}
 	}
 
 	public class Component : Object
