@@ -4,8 +4,9 @@ using UnityEngine;
 
 /// <summary>
 /// Plays Unity's part for the robot showcase scene: builds it as the scene would hold it, then reads lines of
-/// input (a KeyCode name presses and releases that key; "click X Y" clicks the GUI there), steps the frames
-/// after each, and prints what the scripts logged, the robots' animations and the label that OnGUI drew.
+/// input (a KeyCode name presses and releases that key; "click X Y" clicks the GUI there; other lines are
+/// skipped), steps the frames after each, and prints what the scripts logged, the robots' animations and the
+/// label that OnGUI drew.
 /// </summary>
 public static class Example
 {
@@ -26,11 +27,12 @@ public static class Example
 		while ((line = input.ReadLine()) != null)
 		{
 			string[] words = line.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-			if (words.Length == 3 && words[0] == "click")
-				Engine.Click(float.Parse(words[1]), float.Parse(words[2]));
-			else if (words.Length == 1)
+			float x, y;
+			KeyCode key;
+			if (words.Length == 3 && words[0] == "click" && float.TryParse(words[1], out x) && float.TryParse(words[2], out y))
+				Engine.Click(x, y);
+			else if (words.Length == 1 && Enum.TryParse(words[0], out key))
 			{
-				KeyCode key = (KeyCode)Enum.Parse(typeof(KeyCode), words[0]);
 				Engine.PressKey(key);
 				Engine.Step();
 				Engine.ReleaseKey(key);

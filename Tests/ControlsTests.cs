@@ -48,23 +48,26 @@ namespace Tests
 		{
 			stick.SendMessage("OnPress", true);
 			stick.SendMessage("OnDrag", new Vector2(x, y));
+			Engine.Step();
 		}
 
 		[Fact]
 		public void MoveStickMovesThePlayerPastTheDeadZone()
 		{
 			var c = Stick(false);
-			Drag(40, 0);
-			Assert.Equal(new Vector3(0.1f, 0, 0), player.transform.position);
+			Drag(0, 40);
+			Engine.Step(4);
+			Assert.Equal(new Vector3(0, 0, 0.5f), player.transform.position);
 			stick.SendMessage("OnPress", false);
+			Engine.Step();
 			Drag(40, 40);
-			Assert.Equal(new Vector3(0.2f, 0, 0.1f), player.transform.position);
+			Assert.Equal(new Vector3(0.1f, 0, 0.6f), player.transform.position);
 			stick.SendMessage("OnPress", false);
 			Drag(30, -30);
 			stick.SendMessage("OnPress", false);
 			c.unable = true;
 			Drag(-80, 0);
-			Assert.Equal(new Vector3(0.2f, 0, 0.1f), player.transform.position);
+			Assert.Equal(new Vector3(0.1f, 0, 0.6f), player.transform.position);
 			Assert.DoesNotContain(Engine.Logs, l => l.StartsWith("Error:"));
 		}
 

@@ -52,7 +52,7 @@ namespace Tests
 				var go = new GameObject("hero");
 				go.SetActive(false);
 				heroes.Add(go.AddComponent<InvEquipment>());
-				go.AddComponent<EquipItems>().itemIDs = new[] { 0, 1, 99 };
+				go.AddComponent<EquipItems>().itemIDs = new[] { 0, -1, 1, 99 };
 				go.SetActive(true);
 			}
 			Engine.Step();
@@ -68,7 +68,9 @@ namespace Tests
 				Assert.Equal(7, helm.itemLevel);
 				Assert.Null(eq.GetComponent<EquipItems>());
 			}
+			Assert.Equal(30, Engine.Logs.Count(l => l == "Warning: Can't resolve the item ID of -1"));
 			Assert.Equal(30, Engine.Logs.Count(l => l == "Warning: Can't resolve the item ID of 99"));
+			Assert.DoesNotContain(Engine.Logs, l => l.StartsWith("Error:"));
 		}
 
 		[Fact]
@@ -137,6 +139,10 @@ namespace Tests
 			equipmentSlot.SendMessage("OnClick");
 			Assert.Same(carried, eq.GetItem(Head));
 			Assert.Same(old, UIItemSlot.carriedItem);
+			var bow = UIItemSlot.carriedItem = new InvGameItem(2, Item("bow", Hand));
+			equipmentSlot.SendMessage("OnClick");
+			Assert.Same(carried, eq.GetItem(Head));
+			Assert.Same(bow, UIItemSlot.carriedItem);
 
 			UIItemSlot.carriedItem = carried;
 			storageSlot.SendMessage("OnClick");

@@ -87,7 +87,7 @@ namespace Tests
 		public void TheExamplePrintsTheSelectionAnimationsAndMaterials()
 		{
 			var output = new StringWriter();
-			Example.Run(new StringReader("D\nD\nAlpha2\nA\nclick 780 720\nSpace\n"), output);
+			Example.Run(new StringReader("Q\nclick x 7\nD\nD\nAlpha2\nA\nclick 780 720\nSpace\n"), output);
 			string text = output.ToString();
 			Assert.Contains("label: Eye Robot", text);
 			Assert.Contains("legbot plays walk", text);

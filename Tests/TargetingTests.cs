@@ -107,6 +107,25 @@ namespace Tests
 		}
 
 		[Fact]
+		public void APlayerScannerSelectsATitanOrACarsGrandparentUntilAnExit()
+		{
+			var player = new GameObject("player").AddComponent<vp_FPSPlayer>();
+			var scanner = Child(player.gameObject, "scanner");
+			scanner.AddComponent<TargetTrigger>().is_player_scanner = true;
+			var titan = new GameObject("titan") { tag = "titan" }.AddComponent<Collider>();
+			var car = new GameObject("car");
+			var door = Child(Child(car, "body"), "door");
+			door.tag = "car";
+			scanner.SendMessage("OnTriggerEnter", titan);
+			Assert.Same(titan.gameObject, player.selected_titan);
+			scanner.SendMessage("OnTriggerExit", titan);
+			Assert.Null(player.selected_titan);
+			scanner.SendMessage("OnTriggerEnter", door.AddComponent<Collider>());
+			Assert.Same(car, player.selected_titan);
+			Assert.DoesNotContain(Engine.Logs, l => l.StartsWith("Error:"));
+		}
+
+		[Fact]
 		public void ASelfTargetGetsOnlyTheFirstIndicator()
 		{
 			var target = NewTarget("me", TargetCode.Self);

@@ -48,7 +48,7 @@ public class InvDatabase : MonoBehaviour
 	public static InvBaseItem FindByID(int id)
 	{
 		int db = id >> 16, index = id & 0xFFFF;
-		return db < list.Count && index < list[db].items.Count ? list[db].items[index] : null;
+		return db >= 0 && db < list.Count && index < list[db].items.Count ? list[db].items[index] : null;
 	}
 }
 
@@ -58,9 +58,11 @@ public class InvEquipment : MonoBehaviour
 
 	/// <summary>
 	/// Puts the item in the slot, attaches its prefab to the slot's attachment points, and returns what was there.
+	/// An item made for another slot is handed back unchanged.
 	/// </summary>
 	public InvGameItem Replace(InvBaseItem.Slot slot, InvGameItem item)
 	{
+		if (item != null && item.baseItem.slot != slot) return item;
 		InvGameItem prev = GetItem(slot);
 		items[slot] = item;
 		foreach (InvAttachmentPoint point in GetComponentsInChildren<InvAttachmentPoint>(true))

@@ -32,8 +32,8 @@ public static class NGUITools
 }
 
 /// <summary>
-/// An on-screen stick. The UI sends it OnPress and OnDrag; it moves its knob within its radius and sends
-/// OnJoystick with the knob's offset over the radius to its own object.
+/// An on-screen stick. The UI sends it OnPress and OnDrag; it moves its knob within its radius and, each frame
+/// while it is held, sends OnJoystick with the knob's offset over the radius to its own object.
 /// </summary>
 public class Joystick : MonoBehaviour
 {
@@ -50,6 +50,7 @@ public class Joystick : MonoBehaviour
 		{
 			offset = Vector2.zero;
 			Move();
+			SendMessage("OnJoystick", offset, SendMessageOptions.DontRequireReceiver);
 		}
 	}
 
@@ -60,9 +61,13 @@ public class Joystick : MonoBehaviour
 		Move();
 	}
 
+	void Update()
+	{
+		if (isPressed) SendMessage("OnJoystick", offset / radius, SendMessageOptions.DontRequireReceiver);
+	}
+
 	void Move()
 	{
 		if (knob != null) knob.localPosition = offset;
-		SendMessage("OnJoystick", offset / radius, SendMessageOptions.DontRequireReceiver);
 	}
 }

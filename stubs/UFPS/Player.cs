@@ -34,6 +34,8 @@ public class vp_FPSPlayer : MonoBehaviour
 {
 	public bool is_not_fire;
 	public bool is_titan;
+	/// <summary>What the player's scanner selected last.</summary>
+	public GameObject selected_titan;
 
 	/// <summary>The shooter of the weapon in hand: the first under the player.</summary>
 	public vp_FPSShooter CurrentShooter { get { return GetComponentInChildren<vp_FPSShooter>(); } }
@@ -41,4 +43,6 @@ public class vp_FPSPlayer : MonoBehaviour
 	public void start_fire() { CurrentShooter.is_firing = true; }
 	public void end_fire() { CurrentShooter.is_firing = false; }
 	public void button_titan() { is_titan = !is_titan; }
+	public void set_selected_titan(GameObject titan) { selected_titan = titan; }
+	public void clear_selected_titan() { selected_titan = null; }
 }
