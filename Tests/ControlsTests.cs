@@ -80,8 +80,8 @@ namespace Tests
 			Assert.Equal(0f, cam.m_Yaw, 3);
 			stick.SendMessage("OnPress", false);
 			stick.SendMessage("toggle_joy_direction");
-			Drag(50, 0);
-			Assert.Equal(-10f, cam.m_Yaw, 3);
+			Drag(50, 10);
+			Assert.Equal(0f, cam.m_Yaw, 3);
 		}
 
 		[Fact]

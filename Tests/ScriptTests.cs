@@ -127,6 +127,9 @@ namespace Tests
 			Engine.ReleaseKey(KeyCode.C);
 			Engine.Step();
 			Assert.Single(Directory.GetFiles(folder, "*.png"));
+			Engine.ReleaseKey(KeyCode.C);
+			Engine.Step();
+			Assert.Equal(2, Directory.GetFiles(folder, "*.png").Length);
 		}
 
 		[Fact]

@@ -52,7 +52,7 @@ public class FlexiJoystickController : MonoBehaviour {
 					joy_yaw += 180;
 					
 					// Snaps to 45 degree sectors. Example: stick right gives 90, 270 after the
-					// shift, stays 270, back to 90, yaw -10.
+					// shift, stays 270, back to 90, yaw 0.
 					if(joy_yaw <= 22.5){
 						joy_yaw = 0;
 					}else if(joy_yaw <= 67.5){
@@ -73,7 +73,7 @@ public class FlexiJoystickController : MonoBehaviour {
 						joy_yaw = 0;
 					}
 					joy_yaw -= 180;
-					camera_cont.m_Yaw = joy_yaw - 100;
+					camera_cont.m_Yaw = joy_yaw - 90;
 				}
 			}
 			else

@@ -15,7 +15,7 @@ public class calneniaScreenCapture : MonoBehaviour
 	void Update ()
 	{
 		if (Input.GetKeyUp (KeyCode.C)) {
-			Application.CaptureScreenshot (Time.deltaTime.ToString () + ".png");
+			Application.CaptureScreenshot (Time.time.ToString () + ".png");
 		}
 	
 	}

@@ -105,7 +105,8 @@ public class TargetIndicator : MonoBehaviour
 			HealthBarImage.fillAmount = health;
 			// When health is shown, the name appears only while focused, overriding the earlier
 			// name setting.
-			NameVisual.SetActiveRecursively(IsVisible && is_focused && !string.IsNullOrEmpty(TargetName));
+			if (NameVisual)
+				NameVisual.SetActiveRecursively(IsVisible && is_focused && !string.IsNullOrEmpty(TargetName));
 		}
 		if (show_level && LevelVisual)
 		{
@@ -113,7 +114,8 @@ public class TargetIndicator : MonoBehaviour
 			// flag is on.
 			if (is_static_level_text)
 				level_text = static_level_text;
-			LevelText.text = level_text;
+			if (LevelText)
+				LevelText.text = level_text;
 			LevelVisual.SetActiveRecursively(IsVisible && is_focused);	
 		}
 		
