@@ -236,14 +236,14 @@ public class RobotShowcase : MonoBehaviour {
     if(GUI.Button(new Rect((Screen.width / 2)-104.5f, Screen.height - 70,100,50), "Jump (3)"))
       PlayJump();
 
-    if(GUI.Button(new Rect((Screen.width / 2)-(-5.5f), Screen.height - 70,100,50), "Shoot (4)"))
+    if(GUI.Button(new Rect((Screen.width / 2)+5.5f, Screen.height - 70,100,50), "Shoot (4)"))
       PlayShoot();
 
-    if(GUI.Button(new Rect((Screen.width / 2)-(-115.49999f), Screen.height - 70,100,50), "Fall Down (5)"))
+    if(GUI.Button(new Rect((Screen.width / 2)+115.5f, Screen.height - 70,100,50), "Fall Down (5)"))
       PlayFallDown();
 
 		//Texture Toggle
-    if(GUI.Button(new Rect((Screen.width / 2)-(-225.5f), Screen.height - 70,100,50), "Texture Toggle"))
+    if(GUI.Button(new Rect((Screen.width / 2)+225.5f, Screen.height - 70,100,50), "Texture Toggle"))
       ToggleTexture();
 		
 		if (currentBot != null) 
