@@ -16,12 +16,11 @@ public class GameSettings : MonoBehaviour {
 	/// port and players are left untouched and keep their previous values.
 	/// </summary>
 	public static void Clear() {
-		string empty = string.Empty;
-		password = empty;
-        IP = empty;
-		motd = empty;
-		description = empty;
-		serverTitle = empty;
+		password = string.Empty;
+        IP = string.Empty;
+		motd = string.Empty;
+		description = string.Empty;
+		serverTitle = string.Empty;
         isDedicatedServer = false;
 	}
 }
