@@ -15,7 +15,7 @@ public class UIRootScale : MonoBehaviour
 			if (!uiRoot_) {
 				return 1;
 			}
-			return (float)Screen.height / (float)uiRoot_.manualHeight;
+			return (float)Screen.height / uiRoot_.manualHeight;
 		}
 	}
 
@@ -35,7 +35,7 @@ public class UIRootScale : MonoBehaviour
 		int manualHeight = this.manualHeight;
 		// Example: a 1280x720 design on 1024x768 gives 1.33, so height becomes 960 and all 1280
 		// design units fit across.
-		float ratio = (float)(Screen.height * manualWidth) / (float)(Screen.width * manualHeight);
+		float ratio = (float)(Screen.height * manualWidth) / (Screen.width * manualHeight);
 		if(ratio>1)
 		{
 			manualHeight=(int)(manualHeight*ratio);
